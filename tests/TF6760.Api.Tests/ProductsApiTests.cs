@@ -4,6 +4,7 @@ using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.Extensions.DependencyInjection;
 using TF6760ApiTest.Data;
@@ -58,5 +59,21 @@ namespace TF6760ApiTest.Tests
             Assert.Contains("no such table: Products", noTable.Message);
             Assert.Equal(100, db.Products.Count());
         }
+
+        [Fact]
+        public void ModelSeedsTheSameProductsEachTimeItIsBuilt()
+        {
+            using var scope = _factory.Services.CreateScope();
+            using var rebuilt = new RebuiltDataContext();
+
+            Assert.Equal(SeedValues(scope.ServiceProvider.GetRequiredService<DataContext>()), SeedValues(rebuilt));
+        }
+
+        // Another context type, so that EF builds the model a second time instead of taking it from its cache.
+        private class RebuiltDataContext : DataContext { }
+
+        private static List<object?> SeedValues(DataContext db) =>
+            db.GetService<IDesignTimeModel>().Model.FindEntityType(typeof(Product))!
+                .GetSeedData().SelectMany(row => row.Values).ToList();
     }
 }

@@ -16,8 +16,9 @@ namespace TF6760ApiTest.Data
             base.OnModelCreating(modelBuilder);
 
             var productFaker = new Faker<Product>()
+                .UseSeed(1)
                 .RuleFor(p => p.Id, f => f.IndexFaker + 1) // Genera números secuenciales
-                .RuleFor(p => p.CreatDateTime, f => f.Date.Past(1))
+                .RuleFor(p => p.CreatDateTime, f => f.Date.Past(1, new DateTime(2025, 7, 8, 8, 16, 33, DateTimeKind.Local)))
                 .RuleFor(p => p.BarCode, f => f.Commerce.Ean13())
                 .RuleFor(p => p.FinalPressure, f => f.Random.Float(0, 100))
                 .RuleFor(p => p.FinalDisplacement, f => f.Random.Float(0, 50))
